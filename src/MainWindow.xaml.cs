@@ -19,5 +19,6 @@ public partial class MainWindow : Window
             // Wyłączenie skrótów klawiaturowych przeglądarki
             webView.CoreWebView2.Settings.AreBrowserAcceleratorKeysEnabled = false;
         };
+        webView.EnsureCoreWebView2Async();
     }
 }
