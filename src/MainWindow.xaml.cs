@@ -13,6 +13,9 @@ public partial class MainWindow : Window
         // from this handler.
         webView.CoreWebView2InitializationCompleted += (sender, args) =>
         {
+            if (!args.IsSuccess)
+                return;
+
             // Wyłączenie DevTools
             webView.CoreWebView2.Settings.AreDevToolsEnabled = false;
 
